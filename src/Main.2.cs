@@ -11,7 +11,6 @@ namespace StardrawController
 {
     using System;
     using System.Windows.Forms;
-    using Stardraw.Panels;
     using Stardraw.Widgets;
     using Stardraw.Control;
     

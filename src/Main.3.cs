@@ -9,7 +9,6 @@
  */
 using System;
 using System.Windows.Forms;
-using Stardraw.Panels;
 using Stardraw.Widgets;
 
 namespace StardrawController

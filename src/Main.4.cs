@@ -11,8 +11,7 @@
 namespace StardrawController
 {
     using Stardraw.Control;
-    using Stardraw.Control.PanelApplication;
-    using Stardraw.Panels;
+    using static Stardraw.Control.PanelApplication;
     using Stardraw.Widgets;
     using System;
     using System.Windows.Forms;

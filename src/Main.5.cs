@@ -11,7 +11,6 @@
  */
 using System;
 using Stardraw.Control;
-using Stardraw.Panels;
 using Stardraw.Widgets;
 using StardrawController;
 

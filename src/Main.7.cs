@@ -14,7 +14,6 @@ using System.Windows.Forms;
 
 using Stardraw.Widgets;
 using Stardraw.Control;
-using Stardraw.Panels;
 
 namespace StardrawController
 {
