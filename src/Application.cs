@@ -160,6 +160,25 @@ public class Application : Stardraw.Control.PanelApplication {
 	}
 	}
 	/// <summary>
+	/// Stores what each panel event does, under the control's name or the device port that raises
+	/// it. The actions find the Main panel's controls by name once it is open.
+	/// </summary>
+	static void AddEventHandlers() {
+// ---- Navigation ----
+		EventHandlers.Add("MainPanelButton", "Click", () => PanelControl("MainPage").BringToFront());
+		EventHandlers.Add("CobranetPanelButton", "Click", () => PanelControl("CobranetPage").BringToFront());
+		EventHandlers.Add("MixerPanelButton", "Click", () => PanelControl("MixerPage").BringToFront());
+		EventHandlers.Add("CompressorPanelButton", "Click", () => PanelControl("CompressorPage").BringToFront());
+		EventHandlers.Add("EQpanelbutton", "Click", () => PanelControl("EQPage").BringToFront());
+		EventHandlers.Add("SchematicPanelButton", "Click", () => new Schematic().Show());
+	}
+	/// <summary>
+	/// The Main panel's control of that name.
+	/// </summary>
+	static Control PanelControl(string name) {
+		return System.Windows.Forms.Application.OpenForms["Main"].Controls.Find(name, true)[0];
+	}
+	/// <summary>
 	/// Windows Forms needs the UI thread to run in a single-threaded apartment.
 	/// </summary>
 	[STAThread]
