@@ -7,6 +7,8 @@ using Stardraw.Control;
 using Stardraw.Project;
 using System.Reflection;
 using System.Resources;
+using System.Globalization;
+using Stardraw.Widgets;
 
 namespace StardrawController {
 /// <summary>
@@ -171,6 +173,103 @@ public class Application : Stardraw.Control.PanelApplication {
 		EventHandlers.Add("CompressorPanelButton", "Click", () => PanelControl("CompressorPage").BringToFront());
 		EventHandlers.Add("EQpanelbutton", "Click", () => PanelControl("EQPage").BringToFront());
 		EventHandlers.Add("SchematicPanelButton", "Click", () => new Schematic().Show());
+// ---- Main page ----
+		Bind("IPaddress", "Validated", Component("efad14cb-2f50-4ec5-ae5e-614996effcb9"), "MonCurrentIP");
+		Show("ethernetlink", Component("e31b35b7-64ba-41ab-8dd9-249d94458f71"), "EthernetLink");
+		Show("conductorstatus", Component("aea97e15-cce7-4b54-b3ea-54982dfdb9d9"), "Status");
+		Show("transmiterror", Component("58329a18-d643-4e6e-8189-264d480d366d"), "TransmitError");
+		Show("receiveerror", Component("58329a18-d643-4e6e-8189-264d480d366d"), "ReceiveError");
+		Show("errorcount", Component("4ee6aeb9-e038-415d-b818-fd5959709085"), "Count");
+		Show("errordisplay", Component("4ee6aeb9-e038-415d-b818-fd5959709085"), "Display");
+// ---- Cobranet page ----
+		string[] receivers = { "b197316e-e50d-4578-b0dd-616abe6b15ce", "f2d20c92-4b09-4b92-9c24-a878f7d0a748", "52d8cd34-ef9b-4c9a-a2a6-e6a4a3dc45c6", "d1597e27-be56-43e8-8b02-356eecb10d62", "8eaba440-b6bd-4c8c-96a2-4d12b30eff8d", "558347a2-e335-4524-81b4-ffaf1a352724", "56c75d39-8a72-4c56-b482-71000a9a2641", "c157b053-5677-4cde-add5-2938f75ea5b3" };
+		for (int n = 1; n <= 8; n++) {
+			PortInstance receiver = Component(receivers[n - 1]);
+			if (n == 6) {
+				// Receiver 6's bundle has no entry field on the panel: it is only shown.
+				Show("bundleRX6", receiver, "Bundle");
+			} else {
+				Bind("bundleRX" + n, "Validated", receiver, "Bundle");
+			}
+			for (int k = 1; k <= 8; k++) {
+				Bind("subchannel" + k + "RX" + n, "Validated", receiver, "SubMap" + k);
+			}
+			Show("statusRX" + n, receiver, "Status");
+		}
+		string[] transmitters = { "7af0a360-af30-4386-923d-0832d66e5220", "b6ebebe1-b211-4967-90b7-fb9d19faa017", "41088517-160c-4c0d-ace9-82d68ea2c2ac", "06f286e0-c20d-4ba3-8664-7c8cc6f08a8a" };
+		for (int n = 1; n <= 4; n++) {
+			PortInstance transmitter = Component(transmitters[n - 1]);
+			Bind("bundleTX" + n, "Validated", transmitter, "Bundle");
+			for (int k = 1; k <= 8; k++) {
+				Bind("subchannel" + k + "TX" + n, "Validated", transmitter, "SubMap" + k);
+			}
+			Bind("txsubcountTX" + n, "SelectedIndexChanged", transmitter, "SubCount");
+			Bind("resolutionTX" + n, "SelectedIndexChanged", transmitter, "SubFormat1");
+			Bind("maxunicastTX" + n, "SelectedIndexChanged", transmitter, "MaxUnicast");
+			Bind("unicastmodeTX" + n, "SelectedIndexChanged", transmitter, "UnicastMode");
+			Show("receiversTX" + n, transmitter, "Receivers");
+		}
+	}
+	/// <summary>
+	/// The port instance of the device component with that Guid, in the product instance "CI02 (1)".
+	/// </summary>
+	static PortInstance Component(string guid) {
+		return PanelApplication.ProductInstances.FindPortInstance(new Guid("322be7fb-9cf4-4ed0-a2a6-c3e654c6f853"), new Guid(guid));
+	}
+	/// <summary>
+	/// Binds a control and a device property both ways: the control's event writes the property,
+	/// and the property is shown in the control as Show does.
+	/// </summary>
+	static void Bind(string control, string eventName, PortInstance port, string property) {
+		EventHandlers.Add(control, eventName, () => Write(PanelControl(control), port, property));
+		Show(control, port, property);
+	}
+	/// <summary>
+	/// Shows the device property in the control when the Main panel loads and whenever the device
+	/// raises its change.
+	/// </summary>
+	static void Show(string control, PortInstance port, string property) {
+		Action show = () => Display(PanelControl(control), port[property]);
+		EventHandlers.Add(port, property + "Changed", show);
+		EventHandlers.Add("Main", "Load", show);
+	}
+	/// <summary>
+	/// Writes the control's value to the device property: a combo box's SelectedIndex, a level's
+	/// ScaledValue, the other setting for an on/off button, or the text read as the kind of the
+	/// property's value. A text that does not read as that kind is not written. The control then
+	/// shows the device's value.
+	/// </summary>
+	static void Write(Control control, PortInstance port, string property) {
+		object value = port[property];
+		if (control is ComboBox) {
+			value = ((ComboBox)control).SelectedIndex;
+		} else if (control is LevelControl) {
+			value = ((LevelControl)control).ScaledValue;
+		} else if (control is CheckBox) {
+			value = Convert.ToInt32(value) == 0 ? 1 : 0;
+		} else {
+			try {
+				value = Convert.ChangeType(control.Text, value.GetType(), CultureInfo.InvariantCulture);
+			} catch (FormatException) {
+			} catch (OverflowException) {
+			}
+		}
+		port[property] = value;
+		Display(control, port[property]);
+	}
+	/// <summary>
+	/// Shows a device value in the control that is bound to it.
+	/// </summary>
+	static void Display(Control control, object value) {
+		if (control is ComboBox) {
+			((ComboBox)control).SelectedIndex = Convert.ToInt32(value);
+		} else if (control is LevelControl) {
+			((LevelControl)control).ScaledValue = Convert.ToDouble(value);
+		} else if (control is CheckBox) {
+			((CheckBox)control).Checked = Convert.ToInt32(value) != 0;
+		} else {
+			control.Text = Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
 	}
 	/// <summary>
 	/// The Main panel's control of that name.
