@@ -209,6 +209,46 @@ public class Application : Stardraw.Control.PanelApplication {
 			Bind("unicastmodeTX" + n, "SelectedIndexChanged", transmitter, "UnicastMode");
 			Show("receiversTX" + n, transmitter, "Receivers");
 		}
+// ---- Mixer page ----
+		PortInstance levels = Component("13c45b5a-00a2-4c25-969c-019031f2f439");
+		PortInstance mixer = Component("9ab2e7c0-6efd-457a-be4a-26fa9fd6774d");
+		for (int n = 1; n <= 8; n++) {
+			Bind("mixersliderCH" + n + "in", "ScaledValueChanged", levels, "gain_" + n);
+			for (int m = 3; m <= 10; m++) {
+				Bind("input_" + n + "_output_" + m + "_send", "ScaledValueChanged", mixer, "input_" + n + "_output_" + m + "_send");
+			}
+			Show("netinmeterCH" + n, Component("3f67b5be-693c-4c50-aa82-751d0ef3cff7"), "peak_" + n);
+			Show("netoutmeterCH" + n, Component("b0e219e0-fcfd-4f6d-adbb-f8d30ecd0237"), "peak_" + n);
+		}
+		for (int m = 1; m <= 2; m++) {
+			OutputMix(m, mixer);
+			Show("analogoutmeterCH" + m, Component("7cb6ac9f-bf29-4712-a3fe-476f0d526d44"), "peak_" + m);
+		}
+	}
+	/// <summary>
+	/// Output M of the mixer: crossin_N_out_M turns input N's send on, at networkmixerOUTCHM's
+	/// level, or off, at that level's lowest value, and shows on while the device's send is above
+	/// it. Moving networkmixerOUTCHM sets its level on every send to output M that is on.
+	/// </summary>
+	static void OutputMix(int output, PortInstance mixer) {
+		string level = "networkmixerOUTCH" + output;
+		for (int input = 1; input <= 8; input++) {
+			string button = "crossin_" + input + "_out_" + output, send = "input_" + input + "_output_" + output + "_send";
+			EventHandlers.Add(button, "Click", () => {
+				LevelControl outputLevel = (LevelControl)PanelControl(level);
+				mixer[send] = Convert.ToDouble(mixer[send]) > outputLevel.Minimum ? outputLevel.Minimum : outputLevel.ScaledValue;
+			});
+			Follow(mixer, send, () => ((CheckBox)PanelControl(button)).Checked = Convert.ToDouble(mixer[send]) > ((LevelControl)PanelControl(level)).Minimum);
+		}
+		EventHandlers.Add(level, "ScaledValueChanged", () => {
+			LevelControl outputLevel = (LevelControl)PanelControl(level);
+			for (int input = 1; input <= 8; input++) {
+				string send = "input_" + input + "_output_" + output + "_send";
+				if (Convert.ToDouble(mixer[send]) > outputLevel.Minimum) {
+					mixer[send] = outputLevel.ScaledValue;
+				}
+			}
+		});
 	}
 	/// <summary>
 	/// The port instance of the device component with that Guid, in the product instance "CI02 (1)".
@@ -229,7 +269,12 @@ public class Application : Stardraw.Control.PanelApplication {
 	/// raises its change.
 	/// </summary>
 	static void Show(string control, PortInstance port, string property) {
-		Action show = () => Display(PanelControl(control), port[property]);
+		Follow(port, property, () => Display(PanelControl(control), port[property]));
+	}
+	/// <summary>
+	/// Runs the action when the Main panel loads and whenever the device property changes.
+	/// </summary>
+	static void Follow(PortInstance port, string property, Action show) {
 		EventHandlers.Add(port, property + "Changed", show);
 		EventHandlers.Add("Main", "Load", show);
 	}
