@@ -16,11 +16,19 @@ public class PanelFixture {
 		Program = new Thread(StardrawController.Application.Main) { IsBackground = true };
 		Program.SetApartmentState(ApartmentState.STA);
 		Program.Start();
-		for (int i = 0; i < 300 && (Panel == null || !Panel.Visible); i++) {
+		for (int i = 0; i < 300 && (Panel == null || !Panel.IsHandleCreated); i++) {
 			Thread.Sleep(100);
 			Panel = System.Windows.Forms.Application.OpenForms["Main"];
 		}
-		Panel.Invoke(new Action(() => { }));
+		OnPanel(new Action(() => { }));
+	}
+
+	/// <summary>
+	/// Runs the step on the program's thread once it is idle, after the panel's Load. (Mono's
+	/// Invoke would run it on the calling thread.)
+	/// </summary>
+	public object OnPanel(Delegate step) {
+		return Panel.EndInvoke(Panel.BeginInvoke(step));
 	}
 
 	public Thread Program { get; }

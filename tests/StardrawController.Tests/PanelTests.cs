@@ -17,11 +17,11 @@ public partial class PanelTests : IClassFixture<PanelFixture> {
 	}
 
 	T OnPanel<T>(Func<T> step) {
-		return (T)program.Panel.Invoke(step);
+		return (T)program.OnPanel(step);
 	}
 
 	void OnPanel(Action step) {
-		program.Panel.Invoke(step);
+		program.OnPanel(step);
 	}
 
 	Control Find(string name) {
