@@ -224,6 +224,35 @@ public class Application : Stardraw.Control.PanelApplication {
 			OutputMix(m, mixer);
 			Show("analogoutmeterCH" + m, Component("7cb6ac9f-bf29-4712-a3fe-476f0d526d44"), "peak_" + m);
 		}
+// ---- Compressor and EQ pages ----
+		string[] compressors = { "5695110b-93f2-4003-950c-6b4f5a292876", "98cbeaee-d0b9-4ab6-a8af-3e722085d7ea" };
+		string[][] bands = {
+			new[] { "1771c123-7d94-49db-95fa-11863da06bc1", "34e5b3f2-2121-4ce1-9f11-d759a704c079", "f0c80fbd-e394-4ae0-af3f-8cc521b1238f", "3274f3af-893a-4d24-94eb-bd03251f19f0", "8f0118bf-bd3a-4118-9ca1-e98555a9f77f" },
+			new[] { "21e541cf-ad15-48d5-9ac3-bb9eafea872c", "e828f5e1-9c62-4a60-86d0-8d0d121ca0c2", "860d710b-7522-4186-bd08-d7da20c2ac68", "ae1f51c7-474f-463f-bac3-f49efbf0a3ae", "eaeb34e1-888a-4460-8a7a-ae23890f3052" } };
+		string[] lowPass = { "db973eb4-9d5f-402f-a416-71d4f79c12d4", "87201fab-23b4-4eb1-a2e7-7dab69dca4a6" };
+		string[] highPass = { "91498ede-5fdc-4d7f-9222-5870b4594607", "c23fdab1-2205-4589-bdb5-8b8b4b44c28c" };
+		for (int c = 1; c <= 2; c++) {
+			PortInstance compressor = Component(compressors[c - 1]);
+			BindDial("compthreshCH" + c, "compthreshTBCH" + c, compressor, "threshold");
+			BindDial("compkneeCH" + c, "compkneeTBCH" + c, compressor, "soft_knee");
+			BindDial(c == 1 ? "compattCH1" : "compattCh2", "compattTBCH" + c, compressor, "attack");
+			BindDial("comprelCH" + c, "comprelTBCH" + c, compressor, "release");
+			BindDial("compratioCH" + c, "compratioTBCH" + c, compressor, "ratio");
+			Bind("compbypassCH" + c, "Click", compressor, "bypass");
+			Show("compreductionCH" + c, compressor, "reduction");
+			for (int b = 1; b <= 5; b++) {
+				PortInstance band = Component(bands[c - 1][b - 1]);
+				BindDial("P" + b + "CH" + c + "frq", "TBP" + b + "CH" + c + "frq", band, "frequency");
+				BindDial("P" + b + "CH" + c + "bw", "TBP" + b + "CH" + c + "bw", band, "bandwidth");
+				BindDial("P" + b + "CH" + c + "lvl", "TBP" + b + "CH" + c + "lvl", band, "gain");
+			}
+			foreach (string filter in new[] { "LPF", "HPF" }) {
+				PortInstance component = Component(filter == "LPF" ? lowPass[c - 1] : highPass[c - 1]);
+				BindDial(filter + "CH" + c + "frq", "TB" + filter + "CH" + c + "frq", component, "frequency");
+				BindDial(filter + "CH" + c + "gain", "TB" + filter + "CH" + c + "gain", component, "gain");
+				Bind(filter + "CH" + c + "byp", "Click", component, "bypass");
+			}
+		}
 	}
 	/// <summary>
 	/// Output M of the mixer: crossin_N_out_M turns input N's send on, at networkmixerOUTCHM's
@@ -263,6 +292,13 @@ public class Application : Stardraw.Control.PanelApplication {
 	static void Bind(string control, string eventName, PortInstance port, string property) {
 		EventHandlers.Add(control, eventName, () => Write(PanelControl(control), port, property));
 		Show(control, port, property);
+	}
+	/// <summary>
+	/// Binds a dial and its entry field to the same device property.
+	/// </summary>
+	static void BindDial(string dial, string field, PortInstance port, string property) {
+		Bind(dial, "ScaledValueChanged", port, property);
+		Bind(field, "Validated", port, property);
 	}
 	/// <summary>
 	/// Shows the device property in the control when the Main panel loads and whenever the device
