@@ -25,8 +25,8 @@ public class Schematic : Stardraw.Control.BasePanelForm {
 	/// </summary>
 	private void InitializeComponent() {
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Schematic));
-		this.variableStore = new Stardraw.Control.VariableStore(this.components);
 		this.components = new System.ComponentModel.Container();
+		this.variableStore = new Stardraw.Control.VariableStore(this.components);
 		this.eventHandlers = new Stardraw.Control.EventHandlers(this.components);
 		this.SuspendLayout();
 		// 

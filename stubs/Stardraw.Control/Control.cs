@@ -66,9 +66,7 @@ public class BasePanelForm : Form {
 
 public class VariableStore : Component {
 	public VariableStore(IContainer container) {
-		if (container != null) {
-			container.Add(this);
-		}
+		container.Add(this);
 	}
 	public void SetGuid(Guid guid) {
 	}
@@ -82,9 +80,7 @@ public class EventHandlers : Component {
 	static readonly Dictionary<Tuple<object, string>, ActionList> entries = new Dictionary<Tuple<object, string>, ActionList>();
 
 	public EventHandlers(IContainer container) {
-		if (container != null) {
-			container.Add(this);
-		}
+		container.Add(this);
 	}
 
 	public EventHandlers Handlers {
