@@ -128,9 +128,9 @@ public class Application : Stardraw.Control.PanelApplication {
 		product2.Obsolete = false;
 		Port port12 = new Port(new Guid("6865958a-2788-4c46-b316-ca1367f6662a"));
 		port12.Controller = "Stardraw.CobraNet.CobranetProductNetworkPortInstance, Stardraw.CobraNet";
-		// Data is read from the Main resource set under the key "port7.Data", not given as a
+		// Data is read from the Main resource set under the key "port12.Data", not given as a
 		// literal.
-		port12.Data = res.GetObject("port7.Data");
+		port12.Data = res.GetObject("port12.Data");
 		port12.GUID = new Guid("6865958a-2788-4c46-b316-ca1367f6662a");
 		port12.Name = "CN";
 		port12.PortType = new Stardraw.Project.PortType(new Guid("02cecc91-2070-40cf-adb4-de54b5326135"), "Cobranet Network Port", Stardraw.Project.PortType.DirectionType.Input, "Stardraw.CobraNet.CobranetProductNetworkPortInstance, Stardraw.CobraNet");
