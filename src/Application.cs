@@ -183,7 +183,7 @@ public class Application : Stardraw.Control.PanelApplication {
 		Show("errordisplay", Component("4ee6aeb9-e038-415d-b818-fd5959709085"), "Display");
 // ---- Cobranet page ----
 		string[] receivers = { "b197316e-e50d-4578-b0dd-616abe6b15ce", "f2d20c92-4b09-4b92-9c24-a878f7d0a748", "52d8cd34-ef9b-4c9a-a2a6-e6a4a3dc45c6", "d1597e27-be56-43e8-8b02-356eecb10d62", "8eaba440-b6bd-4c8c-96a2-4d12b30eff8d", "558347a2-e335-4524-81b4-ffaf1a352724", "56c75d39-8a72-4c56-b482-71000a9a2641", "c157b053-5677-4cde-add5-2938f75ea5b3" };
-		for (int n = 1; n <= 8; n++) {
+		for (int n = 1; n <= receivers.Length; n++) {
 			PortInstance receiver = Component(receivers[n - 1]);
 			if (n == 6) {
 				// Receiver 6's bundle has no entry field on the panel: it is only shown.
@@ -197,7 +197,7 @@ public class Application : Stardraw.Control.PanelApplication {
 			Show("statusRX" + n, receiver, "Status");
 		}
 		string[] transmitters = { "7af0a360-af30-4386-923d-0832d66e5220", "b6ebebe1-b211-4967-90b7-fb9d19faa017", "41088517-160c-4c0d-ace9-82d68ea2c2ac", "06f286e0-c20d-4ba3-8664-7c8cc6f08a8a" };
-		for (int n = 1; n <= 4; n++) {
+		for (int n = 1; n <= transmitters.Length; n++) {
 			PortInstance transmitter = Component(transmitters[n - 1]);
 			Bind("bundleTX" + n, "Validated", transmitter, "Bundle");
 			for (int k = 1; k <= 8; k++) {
@@ -231,7 +231,7 @@ public class Application : Stardraw.Control.PanelApplication {
 			new[] { "21e541cf-ad15-48d5-9ac3-bb9eafea872c", "e828f5e1-9c62-4a60-86d0-8d0d121ca0c2", "860d710b-7522-4186-bd08-d7da20c2ac68", "ae1f51c7-474f-463f-bac3-f49efbf0a3ae", "eaeb34e1-888a-4460-8a7a-ae23890f3052" } };
 		string[] lowPass = { "db973eb4-9d5f-402f-a416-71d4f79c12d4", "87201fab-23b4-4eb1-a2e7-7dab69dca4a6" };
 		string[] highPass = { "91498ede-5fdc-4d7f-9222-5870b4594607", "c23fdab1-2205-4589-bdb5-8b8b4b44c28c" };
-		for (int c = 1; c <= 2; c++) {
+		for (int c = 1; c <= compressors.Length; c++) {
 			PortInstance compressor = Component(compressors[c - 1]);
 			BindDial("compthreshCH" + c, "compthreshTBCH" + c, compressor, "threshold");
 			BindDial("compkneeCH" + c, "compkneeTBCH" + c, compressor, "soft_knee");
@@ -240,7 +240,7 @@ public class Application : Stardraw.Control.PanelApplication {
 			BindDial("compratioCH" + c, "compratioTBCH" + c, compressor, "ratio");
 			Bind("compbypassCH" + c, "Click", compressor, "bypass");
 			Show("compreductionCH" + c, compressor, "reduction");
-			for (int b = 1; b <= 5; b++) {
+			for (int b = 1; b <= bands[c - 1].Length; b++) {
 				PortInstance band = Component(bands[c - 1][b - 1]);
 				BindDial("P" + b + "CH" + c + "frq", "TBP" + b + "CH" + c + "frq", band, "frequency");
 				BindDial("P" + b + "CH" + c + "bw", "TBP" + b + "CH" + c + "bw", band, "bandwidth");
