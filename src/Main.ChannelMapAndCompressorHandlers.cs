@@ -12,7 +12,6 @@
 using System;
 using Stardraw.Control;
 using Stardraw.Widgets;
-using StardrawController;
 
 namespace StardrawController
 {
