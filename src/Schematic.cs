@@ -59,18 +59,6 @@ public class Schematic : Stardraw.Control.BasePanelForm {
 		if (this.eventHandlers.Site != null) {
 			this.eventHandlers.Site.Name = "eventHandlers";
 		}
-		if (this.variableStore.Site == null) {
-			this.components.Add(this.variableStore);
-		}
-		if (this.variableStore.Site != null) {
-			this.variableStore.Site.Name = "variableStore";
-		}
-		if (this.eventHandlers.Site == null) {
-			this.components.Add(this.eventHandlers);
-		}
-		if (this.eventHandlers.Site != null) {
-			this.eventHandlers.Site.Name = "eventHandlers";
-		}
 	}
 }
 }
